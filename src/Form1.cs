@@ -28,6 +28,13 @@ namespace Fala1D
         private readonly TOkno Okno;
         private bool roznePredk;
 
+        public Form1()
+        {
+            InitializeComponent();
+            N = 101;
+            Okno = new TOkno( pictureBox1 );
+        }
+
         void Form1_Load( object sender, EventArgs e )
         {
             vf = 1;
@@ -294,6 +301,31 @@ namespace Fala1D
         {
             if (e.KeyValue == (char)13)
                 textBoxParSin_Leave(sender, new EventArgs());
+        }
+
+        private void textBoxParSin_Leave( object sender, EventArgs e )
+        {
+            AL = Czytaj( textBoxAL, AL );
+            OL = Czytaj( textBoxOL, OL );
+            AP = Czytaj( textBoxAP, AP );
+            OP = Czytaj( textBoxOP, OP );
+            double vfL = Czytaj( textBoxVL, VF[0] );
+            double vfP = Czytaj( textBoxVP, VF[N - 1] );
+            // VF[n] waży odcinek między węzłami n i n+1: lewa połowa bierze vf z lewej, reszta z prawej.
+            for ( int n = 0; n < N; n++ )
+                VF[n] = n < (N - 1) / 2 ? vfL : vfP;
+            roznePredk = vfL != vfP;
+            pictureBox1.Invalidate();
+        }
+
+        // Liczba z pola w bieżącej kulturze; tekst, który nie jest liczbą, dostaje z powrotem starą wartość.
+        private double Czytaj( TextBox pole, double stara )
+        {
+            double wartosc;
+            if ( double.TryParse( pole.Text, out wartosc ) )
+                return wartosc;
+            pole.Text = stara.ToString();
+            return stara;
         }
 
         private void hScrollBarPF_Scroll(object sender, ScrollEventArgs e)
