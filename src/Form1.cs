@@ -232,6 +232,7 @@ namespace Fala1D
             Form2 formaInf = null;
             formaInf = new Form2();
             formaInf.ShowDialog();
+            formaInf.Dispose();
         }
 
 
