@@ -155,8 +155,6 @@ namespace Fala1D
 
         private void pictureBox1_Paint( object sender, PaintEventArgs e )
         {
-            const bool prawda = true;
-
             Okno.Inicjuj( e );
             Okno.Czysc();
             Okno.Siatka();
@@ -165,7 +163,7 @@ namespace Fala1D
             Color kolor1 = Color.Blue;
             Okno.pen.Color = kolor1;
             //---------------------
-            if ( roznePredk == prawda )
+            if ( roznePredk )
             {
                 Okno.pen.Width = 1;
                 Color kolorRS = Color.Tomato;
@@ -176,13 +174,13 @@ namespace Fala1D
             Okno.pen.Width = 2;
             Color kolor2 = Color.Blue;
             Okno.Linie( U, kolor2 );
-            if ( checkPokazV.Checked == prawda )
+            if ( checkPokazV.Checked )
             {
                 Okno.pen.Width = 1;
                 Color kolor3 = Color.Green;
                 Okno.Linie( V, kolor3 );
             }
-            if ( checkPokazA.Checked == prawda )
+            if ( checkPokazA.Checked )
             {
                 Okno.pen.Width = 1;
                 Color kolor4 = Color.Red;
@@ -212,7 +210,6 @@ namespace Fala1D
 
         private void pictureBox1_MouseMove( object sender, MouseEventArgs e )
         {
-            const bool prawda = true;
             bool zmiana = false;
 
             // The first handler that reports a change wins, so dragging a point takes precedence
@@ -222,7 +219,7 @@ namespace Fala1D
             if ( !zmiana )
                 zmiana = Okno.SkalaMouseMove( e );
 
-            if ( zmiana == prawda )
+            if ( zmiana )
                 pictureBox1.Invalidate();
         }
 
@@ -256,19 +253,17 @@ namespace Fala1D
 
         private void radioWarBrzeg_CheckedChanged_1( object sender, EventArgs e )
         {
-            const bool prawda = true;
-
             panelLewySin.Enabled = radioLewySin.Checked;
             panelPrawySin.Enabled = radioPrawySin.Checked;
-            if ( radioLewySzt.Checked == prawda )
+            if ( radioLewySzt.Checked )
                 Lwb = 1;
-            if ( radioPrawySzt.Checked == prawda )
+            if ( radioPrawySzt.Checked )
                 Pwb = 1;
-            if ( radioLewySwob.Checked == prawda )
+            if ( radioLewySwob.Checked )
                 Lwb = 2;
-            if ( radioPrawySwob.Checked == prawda )
+            if ( radioPrawySwob.Checked )
                 Pwb = 2;
-            if ( radioLewySin.Checked == prawda )
+            if ( radioLewySin.Checked )
             {
                 Lwb = 3;
                 // t is reset only if the other end is not already driven, so both driven ends
@@ -276,7 +271,7 @@ namespace Fala1D
                 if ( Pwb != 3 )
                     t = 0;
             }
-            if ( radioPrawySin.Checked == prawda )
+            if ( radioPrawySin.Checked )
             {
                 Pwb = 3;
                 if ( Lwb != 3 )
@@ -286,10 +281,8 @@ namespace Fala1D
 
         private void checkBox2_CheckedChanged( object sender, EventArgs e )
         {
-            const bool prawda = true;
-
             panelWarBrzeg.Enabled = !checkWarPeriod.Checked;
-            if ( checkWarPeriod.Checked == prawda )
+            if ( checkWarPeriod.Checked )
             {
                 Lwb = 4;
                 Pwb = 4;
@@ -331,8 +324,6 @@ namespace Fala1D
 
         private void hScrollBarPF_Scroll(object sender, ScrollEventArgs e)
         {
-            var prawda = true;
-
             const int dx_kal = 15;
             // Snaps the phase to multiples of 15 degrees; a value of 37 gives 30.
             int T1 = (hScrollBarPF.Value / dx_kal) * dx_kal;
@@ -355,21 +346,21 @@ namespace Fala1D
             // 1 moves the wave left, -1 right; 0 gives zero starting velocity, so the shape splits
             // into two halves going both ways.
             var kierunek = 1;
-            if (radioWDwieStrony.Checked == prawda)
+            if (radioWDwieStrony.Checked)
                 kierunek = 0;
-            else if (radioWPrawo.Checked == prawda)
+            else if (radioWPrawo.Checked)
                 kierunek = -1;
 
             double dx = L / (N - 1);
             // IC quarter-wavelengths fit in L; with L = 50 and IC = 2, T = 100.
             double T = 4d * L / IC;
-            if (radioButtonZAB.Checked == prawda)
+            if (radioButtonZAB.Checked)
                 T = 2d * SZER;
             var omega = 2d * Math.PI / T;
             var A = kierunek * AMP * omega;
             var B = AMP * omega * omega;
 
-            if (radioButtonZAB.Checked == prawda)
+            if (radioButtonZAB.Checked)
             {
                 for ( int i = 0; i < N; i++ )
                 {
@@ -395,7 +386,7 @@ namespace Fala1D
                     f[k] = B * VF[k] * VF[k] * (12 * C * C * S * S - 4 * S * S * S * S);
                 }
             }
-            else if (radioButtonSin.Checked == prawda)
+            else if (radioButtonSin.Checked)
             {
                 double faza = T1 * Math.PI / 180;
                 for ( int k = 0; k < N; k++ )
