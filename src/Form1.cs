@@ -160,34 +160,28 @@ namespace Fala1D
             Okno.Siatka();
             Okno.Osie();
 
-            Color kolor1 = Color.Blue;
-            Okno.pen.Color = kolor1;
+            Okno.pen.Color = Color.Blue;
             //---------------------
             if ( roznePredk )
             {
                 Okno.pen.Width = 1;
-                Color kolorRS = Color.Tomato;
-                Okno.pen.Color = kolorRS;
+                Okno.pen.Color = Color.Tomato;
                 Okno.Pion( 0.5 * L );
             }
             //---------------------
             Okno.pen.Width = 2;
-            Color kolor2 = Color.Blue;
-            Okno.Linie( U, kolor2 );
+            Okno.Linie( U, Color.Blue );
             if ( checkPokazV.Checked )
             {
                 Okno.pen.Width = 1;
-                Color kolor3 = Color.Green;
-                Okno.Linie( V, kolor3 );
+                Okno.Linie( V, Color.Green );
             }
             if ( checkPokazA.Checked )
             {
                 Okno.pen.Width = 1;
-                Color kolor4 = Color.Red;
-                Okno.Linie( f, kolor4 );
+                Okno.Linie( f, Color.Red );
             }
-            Color kolor5 = Color.Black;
-            Okno.pen.Color = kolor5;
+            Okno.pen.Color = Color.Black;
         }
 
 
@@ -210,12 +204,9 @@ namespace Fala1D
 
         private void pictureBox1_MouseMove( object sender, MouseEventArgs e )
         {
-            bool zmiana = false;
-
             // The first handler that reports a change wins, so dragging a point takes precedence
             // over rescaling.
-            if ( !zmiana )
-                zmiana = Okno.ZmienPunkt( e, P );
+            bool zmiana = Okno.ZmienPunkt( e, P );
             if ( !zmiana )
                 zmiana = Okno.SkalaMouseMove( e );
 
@@ -226,8 +217,7 @@ namespace Fala1D
 
         private void button1_Click( object sender, EventArgs e )
         {
-            Form2 formaInf = null;
-            formaInf = new Form2();
+            Form2 formaInf = new Form2();
             formaInf.ShowDialog();
             formaInf.Dispose();
         }
@@ -326,22 +316,17 @@ namespace Fala1D
         {
             const int dx_kal = 15;
             // Snaps the phase to multiples of 15 degrees; a value of 37 gives 30.
-            int T1 = (hScrollBarPF.Value / dx_kal) * dx_kal;
-            int PF = T1;
+            int PF = (hScrollBarPF.Value / dx_kal) * dx_kal;
             labelPF.Text = "przes. fazowe = " + PF.ToString();
             const int dx1_kal = 10;
             // The scroll bar minimum of 10 keeps IC at least 1, so T never divides by zero.
-            int T2 = hScrollBarIC.Value / dx1_kal;
-            int IC = T2;
+            int IC = hScrollBarIC.Value / dx1_kal;
             labelIC.Text = "ilość ćwiartek = " + IC.ToString();
-            double T3 = 0.01 * hScrollBarAMP.Value;
-            double AMP = T3;
+            double AMP = 0.01 * hScrollBarAMP.Value;
             labelASin.Text = "Amplituda = " + AMP.ToString();
-            double T4 = L * 0.01 * hScrollBarPOCZ.Value;
-            double POCZ = T4;
+            double POCZ = L * 0.01 * hScrollBarPOCZ.Value;
             labelPOCZ.Text = "początek = " + POCZ.ToString();
-            double T5 = L * 0.01 * hScrollBarSZER.Value;
-            double SZER = T5;
+            double SZER = L * 0.01 * hScrollBarSZER.Value;
             labelSZER.Text = "szerokość = " + SZER.ToString();
             // 1 moves the wave left, -1 right; 0 gives zero starting velocity, so the shape splits
             // into two halves going both ways.
@@ -388,7 +373,7 @@ namespace Fala1D
             }
             else if (radioButtonSin.Checked)
             {
-                double faza = T1 * Math.PI / 180;
+                double faza = PF * Math.PI / 180;
                 for ( int k = 0; k < N; k++ )
                 {
                     double X = faza + omega * k * dx;
