@@ -20,7 +20,7 @@ namespace Fala1D
             base.Dispose(disposing);
             if (disposing)
             {
-                ((System.IDisposable)Okno).Dispose();
+                Okno.Dispose();
             }
         }
 

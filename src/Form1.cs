@@ -283,7 +283,7 @@ namespace Fala1D
 
         private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == (char)13)
+            if (e.KeyCode == Keys.Enter)
                 textBoxParSin_Leave(sender, new EventArgs());
         }
 
