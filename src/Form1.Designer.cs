@@ -149,7 +149,7 @@ namespace Fala1D
             this.textBoxVP.Size = new System.Drawing.Size( 55, 20 );
             this.textBoxVP.TabIndex = 7;
             this.textBoxVP.Text = "1";
-            this.textBoxVP.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            this.textBoxVP.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBoxParSin_KeyDown );
             this.textBoxVP.Leave += new System.EventHandler( this.textBoxParSin_Leave );
             // 
             // label10
@@ -168,7 +168,7 @@ namespace Fala1D
             this.textBoxVL.Size = new System.Drawing.Size( 55, 20 );
             this.textBoxVL.TabIndex = 3;
             this.textBoxVL.Text = "1";
-            this.textBoxVL.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            this.textBoxVL.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBoxParSin_KeyDown );
             this.textBoxVL.Leave += new System.EventHandler( this.textBoxParSin_Leave );
             // 
             // groupBox3
@@ -452,7 +452,7 @@ namespace Fala1D
             this.checkWarPeriod.TabIndex = 10;
             this.checkWarPeriod.Text = "periodyczne";
             this.checkWarPeriod.UseVisualStyleBackColor = true;
-            this.checkWarPeriod.CheckedChanged += new System.EventHandler( this.checkBox2_CheckedChanged );
+            this.checkWarPeriod.CheckedChanged += new System.EventHandler( this.checkWarPeriod_CheckedChanged );
             // 
             // panelWarBrzeg
             // 
@@ -494,7 +494,7 @@ namespace Fala1D
             this.radioLewySin.TabIndex = 2;
             this.radioLewySin.Text = "sinusoidalny";
             this.radioLewySin.UseVisualStyleBackColor = true;
-            this.radioLewySin.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged_1 );
+            this.radioLewySin.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged );
             // 
             // radioLewySwob
             // 
@@ -505,7 +505,7 @@ namespace Fala1D
             this.radioLewySwob.TabIndex = 1;
             this.radioLewySwob.Text = "swobodny";
             this.radioLewySwob.UseVisualStyleBackColor = true;
-            this.radioLewySwob.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged_1 );
+            this.radioLewySwob.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged );
             // 
             // radioLewySzt
             // 
@@ -518,7 +518,7 @@ namespace Fala1D
             this.radioLewySzt.TabStop = true;
             this.radioLewySzt.Text = "sztywny";
             this.radioLewySzt.UseVisualStyleBackColor = true;
-            this.radioLewySzt.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged_1 );
+            this.radioLewySzt.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged );
             // 
             // panelPrawySin
             // 
@@ -548,7 +548,7 @@ namespace Fala1D
             this.textBoxOP.Size = new System.Drawing.Size( 55, 20 );
             this.textBoxOP.TabIndex = 3;
             this.textBoxOP.Text = "0,1";
-            this.textBoxOP.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            this.textBoxOP.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBoxParSin_KeyDown );
             this.textBoxOP.Leave += new System.EventHandler( this.textBoxParSin_Leave );
             // 
             // textBoxAP
@@ -558,7 +558,7 @@ namespace Fala1D
             this.textBoxAP.Size = new System.Drawing.Size( 55, 20 );
             this.textBoxAP.TabIndex = 2;
             this.textBoxAP.Text = "0,1";
-            this.textBoxAP.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            this.textBoxAP.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBoxParSin_KeyDown );
             this.textBoxAP.Leave += new System.EventHandler( this.textBoxParSin_Leave );
             // 
             // label7
@@ -608,7 +608,7 @@ namespace Fala1D
             this.radioPrawySin.TabIndex = 2;
             this.radioPrawySin.Text = "sinusoidalny";
             this.radioPrawySin.UseVisualStyleBackColor = true;
-            this.radioPrawySin.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged_1 );
+            this.radioPrawySin.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged );
             // 
             // radioPrawySwob
             // 
@@ -619,7 +619,7 @@ namespace Fala1D
             this.radioPrawySwob.TabIndex = 1;
             this.radioPrawySwob.Text = "swobodny";
             this.radioPrawySwob.UseVisualStyleBackColor = true;
-            this.radioPrawySwob.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged_1 );
+            this.radioPrawySwob.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged );
             // 
             // radioPrawySzt
             // 
@@ -632,7 +632,7 @@ namespace Fala1D
             this.radioPrawySzt.TabStop = true;
             this.radioPrawySzt.Text = "sztywny";
             this.radioPrawySzt.UseVisualStyleBackColor = true;
-            this.radioPrawySzt.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged_1 );
+            this.radioPrawySzt.CheckedChanged += new System.EventHandler( this.radioWarBrzeg_CheckedChanged );
             // 
             // panelLewySin
             // 
@@ -662,7 +662,7 @@ namespace Fala1D
             this.textBoxOL.Size = new System.Drawing.Size( 55, 20 );
             this.textBoxOL.TabIndex = 3;
             this.textBoxOL.Text = "0,1";
-            this.textBoxOL.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            this.textBoxOL.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBoxParSin_KeyDown );
             this.textBoxOL.Leave += new System.EventHandler( this.textBoxParSin_Leave );
             // 
             // textBoxAL
@@ -672,7 +672,7 @@ namespace Fala1D
             this.textBoxAL.Size = new System.Drawing.Size( 55, 20 );
             this.textBoxAL.TabIndex = 2;
             this.textBoxAL.Text = "0,1";
-            this.textBoxAL.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBox1_KeyDown );
+            this.textBoxAL.KeyDown += new System.Windows.Forms.KeyEventHandler( this.textBoxParSin_KeyDown );
             this.textBoxAL.Leave += new System.EventHandler( this.textBoxParSin_Leave );
             // 
             // label4

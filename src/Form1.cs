@@ -241,7 +241,7 @@ namespace Fala1D
             groupBoxWP.Enabled = !timer1.Enabled;
         }
 
-        private void radioWarBrzeg_CheckedChanged_1( object sender, EventArgs e )
+        private void radioWarBrzeg_CheckedChanged( object sender, EventArgs e )
         {
             panelLewySin.Enabled = radioLewySin.Checked;
             panelPrawySin.Enabled = radioPrawySin.Checked;
@@ -269,7 +269,7 @@ namespace Fala1D
             }
         }
 
-        private void checkBox2_CheckedChanged( object sender, EventArgs e )
+        private void checkWarPeriod_CheckedChanged( object sender, EventArgs e )
         {
             panelWarBrzeg.Enabled = !checkWarPeriod.Checked;
             if ( checkWarPeriod.Checked )
@@ -278,10 +278,10 @@ namespace Fala1D
                 Pwb = 4;
             }
             else
-                radioWarBrzeg_CheckedChanged_1( sender, new EventArgs() );
+                radioWarBrzeg_CheckedChanged( sender, new EventArgs() );
         }
 
-        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        private void textBoxParSin_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
                 textBoxParSin_Leave(sender, new EventArgs());
@@ -314,13 +314,13 @@ namespace Fala1D
 
         private void hScrollBarPF_Scroll(object sender, ScrollEventArgs e)
         {
-            const int dx_kal = 15;
+            const int krokFazy = 15;
             // Snaps the phase to multiples of 15 degrees; a value of 37 gives 30.
-            int PF = (hScrollBarPF.Value / dx_kal) * dx_kal;
+            int PF = (hScrollBarPF.Value / krokFazy) * krokFazy;
             labelPF.Text = "przes. fazowe = " + PF.ToString();
-            const int dx1_kal = 10;
+            const int krokCwiartki = 10;
             // The scroll bar minimum of 10 keeps IC at least 1, so T never divides by zero.
-            int IC = hScrollBarIC.Value / dx1_kal;
+            int IC = hScrollBarIC.Value / krokCwiartki;
             labelIC.Text = "ilość ćwiartek = " + IC.ToString();
             double AMP = 0.01 * hScrollBarAMP.Value;
             labelASin.Text = "Amplituda = " + AMP.ToString();

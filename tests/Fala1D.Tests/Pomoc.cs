@@ -50,7 +50,7 @@ namespace Fala1D.Tests
         {
             var pole = Kontrolka<TextBox>( forma, nazwa );
             pole.Text = tekst;
-            Wywolaj( forma, "textBox1_KeyDown", pole, new KeyEventArgs( Keys.Enter ) );
+            Wywolaj( forma, "textBoxParSin_KeyDown", pole, new KeyEventArgs( Keys.Enter ) );
         }
 
         public static void Kroki( Form forma, int ile )
